@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Automatic_Text_Standardizer;
 using Xunit;
 
-public class WindowTests
+public partial class WindowTests
 {
     internal static T Find<T>(Form form, string name) where T : Control
     {
