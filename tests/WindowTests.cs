@@ -7,14 +7,14 @@ using Xunit;
 
 public partial class WindowTests
 {
-    internal static T Find<T>(Form form, string name) where T : Control
+    static T Find<T>(Form form, string name) where T : Control
     {
         return (T)form.Controls.Find(name, true)[0];
     }
 
     // Puts the text into the main window's box and presses its button: returns the box's text
     // afterwards, and the label's text before and after.
-    internal static string[] Press(string text)
+    static string[] Press(string text)
     {
         using (Form1 form = new Form1())
         {
